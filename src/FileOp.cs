@@ -1,0 +1,43 @@
+using System;
+using System.Windows.Forms;
+using System.IO;
+using IWshRuntimeLibrary;
+
+namespace FolderRobo
+{
+    public class FileOp
+    {
+        public FileOp() { }
+
+        public String Get_LastPathName(String FileNamePath)
+        {
+            // With no backslash, LastIndexOf gives -1, so the whole string is returned; a trailing
+            // backslash gives an empty string.
+            Int32 last_word_index = FileNamePath.LastIndexOf(@"\");
+            return FileNamePath.Substring(last_word_index + 1);
+        }
+
+        public Boolean Check_Attr(String Path_Str) //例外処理。ネットワークパスとファイル指定をはじく。
+        {
+            if (Path_Str == "") { MessageBox.Show("パスがありません。", "選択不可", MessageBoxButtons.OK); return false; }
+            // Needs at least two characters, or Substring throws, so a one-character path fails
+            // here.
+            if (Path_Str.Substring(0, 2) == @"\\") { MessageBox.Show("ネットワーク上のパスは指定できません。", "選択不可", MessageBoxButtons.OK); return false; }
+            // GetAttributes throws if the path does not exist.
+            if ((File.GetAttributes(Path_Str) & FileAttributes.Directory) == FileAttributes.Directory) { return true; }
+            MessageBox.Show("フォルダ単位の指定のみで、ファイルは指定できません。", "選択不可", MessageBoxButtons.OK);
+            return false;
+        }
+
+        /// <summary>
+        /// CreateShortcut opens an existing .lnk file for reading, and it also accepts a path that
+        /// does not exist yet. TargetPath is empty for such a path.
+        /// </summary>
+        public String Get_LinkPath(String Path_Str) //ショートカットのものを取得
+        {
+            WshShell wshShell = new WshShell();
+            IWshShortcut link = (IWshShortcut)wshShell.CreateShortcut(Path_Str);
+            return link.TargetPath;
+        }
+    }
+}
