@@ -11,9 +11,9 @@ namespace FolderRobo
 
         public String Get_LastPathName(String FileNamePath)
         {
-            // With no backslash, LastIndexOf gives -1, so the whole string is returned; a trailing
-            // backslash gives an empty string.
-            Int32 last_word_index = FileNamePath.LastIndexOf(@"\");
+            // With no separator (a backslash, or the platform's own), LastIndexOfAny gives -1, so
+            // the whole string is returned; a trailing separator gives an empty string.
+            Int32 last_word_index = FileNamePath.LastIndexOfAny(new[] { '\\', Path.DirectorySeparatorChar });
             return FileNamePath.Substring(last_word_index + 1);
         }
 

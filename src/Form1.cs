@@ -400,16 +400,16 @@ namespace FolderRobo
                 //  query folderが\\で始まる場合: \\がネットワークアドレスであるため、
                 //      indexで最初に見つかる\は、\\の直後の\になるため、これを避けるために
                 //      3文字目から\の検索を始める
-                if (ConvPath.Substring(0, 2) == @"\\")
+                if (ConvPath.StartsWith(@"\\"))
                 {
                     l_index = ConvPath.IndexOf(@"\", 3);        //  3文字目から\の位置を格納する
                 }
                 else
                 {
-                    l_index = ConvPath.IndexOf(@"\");           //  最初の\の位置を格納する
+                    l_index = ConvPath.IndexOfAny(new[] { '\\', Path.DirectorySeparatorChar });   //  最初の\(または/)の位置を格納する
                 }
 
-                if (l_index > 0)    //  \が見つかった場合
+                if (l_index >= 0)   //  \が見つかった場合(/で始まるパスでは先頭)
                 {
                     Array.Resize(ref localpath, i + 1);		//	配列を拡張
                     Array.Resize(ref node, i + 1);			//	配列を拡張
@@ -422,7 +422,7 @@ namespace FolderRobo
                         //    localpath[i]が\の場合、ルートが\２つになり意図しない結果になるため、条件分岐
                         if (ConvPath.Substring(0, 2) != @"\")
                         {
-                            node[i] = tw.Nodes.Add(localpath[i] + @"\");		//	ルート
+                            node[i] = tw.Nodes.Add(localpath[i] + ConvPath[l_index]);		//	ルート
                         }
                         else
                         {
@@ -696,7 +696,9 @@ namespace FolderRobo
         { 
             if (e.Button == MouseButtons.Left) //タスクトレイアイコンを左クリック
             {
-                if (WindowState == FormWindowState.Minimized)
+                // Mono reads a hidden window's state back as Normal, so a hidden form counts as
+                // minimized too.
+                if (WindowState == FormWindowState.Minimized || !Visible)
                 {
                     //'最小化している場合
                     メインフォームを表示ToolStripMenuItem_Click(sender, e);
