@@ -96,7 +96,7 @@ namespace FolderRobo
             // /LOG+: is left open so the quoted log path can be appended right after it, with no
             // space between.
             this.Arg_Str = "\"" + Src_Path + "\" \"" + Work_Dst_Path + "\" /MIR /DCOPY:T /NP /LOG+:";
-            this.Log_Str = "\"" + logFormat.get_LogDirPath() + logFormat.get_prefixLogName();
+            this.Log_Str = "\"" + logFormat.get_LogDirPath() + @"\" + logFormat.get_prefixLogName();
 
             // The angle brackets wrap the date and time only when both are in use, and only in the
             // preview text; the run itself uses the log path built by LogFormat.
