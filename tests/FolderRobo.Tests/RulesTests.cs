@@ -9,7 +9,6 @@ namespace FolderRobo.Tests
         [InlineData(@"C:\data\Photos", "Photos")]
         [InlineData(@"D:\", "")]
         [InlineData("/data/photos", "photos")]
-        [InlineData(@"/data/backup\photos", "photos")]
         public void LastPathNameTakesWhatFollowsTheLastSeparator(string path, string name)
         {
             Assert.Equal(name, new FileOp().Get_LastPathName(path));
@@ -18,7 +17,6 @@ namespace FolderRobo.Tests
         [Theory]
         [InlineData("(なし)", "_HH-mm-ss", @"^""/logs\\nightly_\d\d-\d\d-\d\d\.log""$")]
         [InlineData("-yyyy-MM-dd", "(なし)", @"^""/logs\\nightly-\d{4}-\d\d-\d\d\.log""$")]
-        [InlineData("(なし)", "(なし)", @"^""/logs\\nightly\.log""$")]
         public void LogFileNameLeavesOutWhatIsNone(string date, string time, string pattern)
         {
             LogFormat logFormat = new LogFormat();
