@@ -61,13 +61,13 @@ namespace FolderRobo.Tests
         [Fact]
         public void ChooseDestinationByMenu()
         {
-            string dst = Ui.NewDir();
+            string dst = Path.Combine(Ui.NewDir("b/x.txt"), "b");   // a one-letter name ends the path
             using (Form1 form = Ui.Open())
             {
                 Ui.Answer(() => Ui.Item(form, "コピー先のフォルダを指定BToolStripMenuItem").PerformClick(), (Action<Form>)(d => Ui.ChooseFolder(d, dst)));
 
                 Assert.Equal(dst, form.get_Dst_Path());
-                Assert.Equal(Path.GetFileName(dst), Nodes(Ui.Find<TreeView>(form, "treeView2")).Last());
+                Assert.Equal("b", Nodes(Ui.Find<TreeView>(form, "treeView2")).Last());
                 Assert.False(Ui.Find<PictureBox>(form, "pictureBox2").Visible);
                 Assert.Equal("backup", form.logFormat.get_prefixLogName());
             }
