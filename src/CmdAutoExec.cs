@@ -70,7 +70,7 @@ namespace FolderRobo
         }
 
 
-        public void set_CmdStr(String SP, String DP, LogFormat logFormat) //コマンド文字列の設定
+        public Boolean set_CmdStr(String SP, String DP, LogFormat logFormat) //コマンド文字列の設定
         {
             Src_Path = SP;
             Work_Dst_Path = DP;
@@ -121,8 +121,8 @@ namespace FolderRobo
 
             this.Log_Str = this.Log_Str + ".log\"";
 
-            // The Yes/No answer is not read, so this message only previews the command.
-            MessageBox.Show("以下のコマンドの実行を予約します。\n\n" + this.Command_Str + " " + this.Arg_Str + this.Log_Str, "実行予約", MessageBoxButtons.YesNo);
+            // The reservation goes ahead only when the user answers Yes.
+            return MessageBox.Show("以下のコマンドの実行を予約します。\n\n" + this.Command_Str + " " + this.Arg_Str + this.Log_Str, "実行予約", MessageBoxButtons.YesNo) == DialogResult.Yes;
         }
 
         /// <summary>

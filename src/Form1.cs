@@ -610,11 +610,11 @@ namespace FolderRobo
             cmdAutoExec.set_autoExec(false);
         }
 
-        public void set_ReserveCmd()
+        public bool set_ReserveCmd()
         {
             // The reserved command uses Dst_Path as it was selected, without the folder name that
             // the manual run appends when sync is checked.
-            cmdAutoExec.set_CmdStr(Src_Path, Dst_Path, logFormat);
+            return cmdAutoExec.set_CmdStr(Src_Path, Dst_Path, logFormat);
         }
 
         public string get_ReserveCmd()

@@ -36,7 +36,11 @@ namespace FolderRobo
                     return;
                 }
 
-                f1.set_ReserveCmd();
+                //    予約の確認で「いいえ」なら予約せずに戻る
+                if (!f1.set_ReserveCmd())
+                {
+                    return;
+                }
                 f1.enable_autoExec(minutes, checkBox2.Checked);
 
                 f1.disableButton.Enabled = true;

@@ -88,11 +88,14 @@ namespace FolderRobo.Tests
                     Ui.Click(d, "okButton");
                     f2.textBox1.Text = "0";
                     Ui.Click(d, "okButton");
+                    f2.textBox1.Text = "1";
+                    Ui.Click(d, "okButton");        // and "No" to the reservation
                     stayedOpen = f2.Visible;
                     Ui.Click(d, "cancelButton");
-                }), DialogResult.OK, DialogResult.OK);
+                }), DialogResult.OK, DialogResult.OK, DialogResult.No);
 
                 Assert.Equal(2, seen.Count(s => s.StartsWith("確認: 実行周期には")));
+                Assert.StartsWith("実行予約: ", seen.Last());
                 Assert.True(stayedOpen);
                 Assert.False(form.cmdAutoExec.get_autoExec());
                 Assert.False(form.timer1.Enabled);
