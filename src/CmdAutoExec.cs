@@ -94,8 +94,9 @@ namespace FolderRobo
 
             this.Command_Str = "robocopy";
             // /LOG+: is left open so the quoted log path can be appended right after it, with no
-            // space between.
-            this.Arg_Str = "\"" + Src_Path + "\" \"" + Work_Dst_Path + "\" /MIR /DCOPY:T /NP /LOG+:";
+            // space between. A trailing \ is doubled so that it does not escape the closing quote.
+            this.Arg_Str = "\"" + Src_Path + (Src_Path.EndsWith("\\") ? "\\" : "") + "\" \"" +
+                Work_Dst_Path + (Work_Dst_Path.EndsWith("\\") ? "\\" : "") + "\" /MIR /DCOPY:T /NP /LOG+:";
             this.Log_Str = "\"" + logFormat.get_LogDirPath() + @"\" + logFormat.get_prefixLogName();
 
             // The angle brackets wrap the date and time only when both are in use, and only in the

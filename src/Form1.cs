@@ -180,12 +180,13 @@ namespace FolderRobo
             logFormat.set_LogFileNamePath();
 
             string Copy_Com = @"robocopy";
-            // The source and target are quoted so that paths with spaces stay single arguments.
+            // The source and target are quoted so that paths with spaces stay single arguments. A
+            // trailing \ (as in a drive root) is doubled, or it would escape the closing quote.
             // /MIR makes the target match the source, so files that exist only in the target are
             // removed.
             string Copy_Args =
-                "\"" + Src_Path + "\" " +
-                "\"" + Work_Dst_Path + "\"" +
+                "\"" + Src_Path + (Src_Path.EndsWith(@"\") ? @"\" : "") + "\" " +
+                "\"" + Work_Dst_Path + (Work_Dst_Path.EndsWith(@"\") ? @"\" : "") + "\"" +
                 @" /MIR /DCOPY:T /NP /LOG+:" + logFormat.get_LogFileNamePath();
 
             if (MessageBox.Show("下記のコマンドを実行します。\n\n" +

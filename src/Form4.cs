@@ -32,7 +32,9 @@ namespace FolderRobo
                 Work_Dst_Path += (Work_Dst_Path.EndsWith(@"\") ? "" : @"\") + f1.fileOp.Get_LastPathName(Src_Path);
             }
 
-            textBox1.Text = "robocopy \"" + Src_Path + "\" \"" + Work_Dst_Path + "\"" +
+            //    末尾の\は閉じる"をエスケープしないよう重ねる
+            textBox1.Text = "robocopy \"" + Src_Path + (Src_Path.EndsWith(@"\") ? @"\" : "") + "\" \"" +
+                Work_Dst_Path + (Work_Dst_Path.EndsWith(@"\") ? @"\" : "") + "\"" +
                 @" /MIR /DCOPY:T /NP /LOG+:" + f1.logFormat.get_robocopyLogPath();
         }
 

@@ -54,6 +54,21 @@ namespace FolderRobo.Tests
         }
 
         [Fact]
+        public void ReservedCopyFromAPathEndingInASeparator()
+        {
+            string dir = Ui.NewDir("src/a.txt", "dst/old.txt");
+            using (Form1 form = Ui.OpenWith(Path.Combine(dir, "src") + @"\", Path.Combine(dir, "dst")))
+            {
+                Ui.Answer(() => Ui.Find<Button>(form, "autoExec_Setting_Button").PerformClick(), Settings("30", false), DialogResult.Yes);
+
+                Ui.Call(form, "timer1_Tick", null, EventArgs.Empty);
+
+                // As with a drive root, the source gives no folder name, so dst itself is the target.
+                Assert.True(Ui.WaitFor(() => File.Exists(Path.Combine(dir, "dst", "a.txt"))));
+            }
+        }
+
+        [Fact]
         public void TurningItOffStopsTheTimers()
         {
             string dir = Ui.NewDir("src/a.txt", "dst/old.txt");

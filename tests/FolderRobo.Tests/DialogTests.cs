@@ -73,13 +73,14 @@ namespace FolderRobo.Tests
         }
 
         [Theory]
-        [InlineData(true, @"\写真")]
-        [InlineData(false, "")]
-        public void BatchFileHoldsTheCommand(bool sync, string appended)
+        [InlineData(true, "", @"\写真")]
+        [InlineData(false, "", "")]
+        [InlineData(false, @"\", @"\\")]     // a trailing \ is doubled before the closing quote
+        public void BatchFileHoldsTheCommand(bool sync, string trailing, string appended)
         {
             string dir = Ui.NewDir("写真/a.txt", "dst/b.txt");
             string bat = Path.Combine(dir, "backup.bat");
-            using (Form1 form = Ui.OpenWith(Path.Combine(dir, "写真"), Path.Combine(dir, "dst")))
+            using (Form1 form = Ui.OpenWith(Path.Combine(dir, "写真"), Path.Combine(dir, "dst") + trailing))
             {
                 Ui.Find<CheckBox>(form, "checkBox1").Checked = sync;
 
