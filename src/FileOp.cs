@@ -20,9 +20,7 @@ namespace FolderRobo
         public Boolean Check_Attr(String Path_Str) //例外処理。ネットワークパスとファイル指定をはじく。
         {
             if (Path_Str == "") { MessageBox.Show("パスがありません。", "選択不可", MessageBoxButtons.OK); return false; }
-            // Needs at least two characters, or Substring throws, so a one-character path fails
-            // here.
-            if (Path_Str.Substring(0, 2) == @"\\") { MessageBox.Show("ネットワーク上のパスは指定できません。", "選択不可", MessageBoxButtons.OK); return false; }
+            if (Path_Str.StartsWith(@"\\")) { MessageBox.Show("ネットワーク上のパスは指定できません。", "選択不可", MessageBoxButtons.OK); return false; }
             // GetAttributes throws if the path does not exist.
             if ((File.GetAttributes(Path_Str) & FileAttributes.Directory) == FileAttributes.Directory) { return true; }
             MessageBox.Show("フォルダ単位の指定のみで、ファイルは指定できません。", "選択不可", MessageBoxButtons.OK);

@@ -421,7 +421,7 @@ namespace FolderRobo
                     if (i == 0)
                     {
                         //    localpath[i]が\の場合、ルートが\２つになり意図しない結果になるため、条件分岐
-                        if (ConvPath.Substring(0, 2) != @"\")
+                        if (localpath[i] != @"\")
                         {
                             node[i] = tw.Nodes.Add(localpath[i] + ConvPath[l_index]);		//	ルート
                         }

@@ -74,6 +74,17 @@ namespace FolderRobo.Tests
         }
 
         [Fact]
+        public void TheRootCanBeChosen()
+        {
+            using (Form1 form = Ui.Open())
+            {
+                Ui.Drop(Ui.Find<TreeView>(form, "treeView2"), "/");
+
+                Assert.Equal("/", form.get_Dst_Path());
+            }
+        }
+
+        [Fact]
         public void DroppedShortcutIsFollowedToItsFolder()
         {
             string target = Ui.NewDir();
