@@ -89,10 +89,6 @@ namespace FolderRobo
             this.timeFormatStr = val;
         }
 
-        /// <summary>
-        /// A value of "" is not equal to "(なし)", so set_LogFileNamePath passes it to ToString,
-        /// where an empty format gives the full default date and time text.
-        /// </summary>
         public void disble_prefixLogName()
         {
             this.prefixLogName = "";
@@ -100,12 +96,12 @@ namespace FolderRobo
 
         public void disable_dateFormatStr()
         {
-            this.dateFormatStr = "";
+            this.dateFormatStr = get_dateFormats()[get_dateFormats().Length - 1];
         }
 
         public void disable_timeFormatStr()
         {
-            this.timeFormatStr = "";
+            this.timeFormatStr = get_timeFormats()[get_timeFormats().Length - 1];
         }
 
         public String get_prefixLogName()

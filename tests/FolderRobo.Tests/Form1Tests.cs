@@ -139,6 +139,20 @@ namespace FolderRobo.Tests
             }
         }
 
+        [Fact]
+        public void CopyFromAPathEndingInASeparator()
+        {
+            string dir = Ui.NewDir("src/a.txt", "dst/old.txt");
+            using (Form1 form = Ui.OpenWith(Path.Combine(dir, "src") + @"\", Path.Combine(dir, "dst")))
+            {
+                Ui.Answer(() => Ui.Find<Button>(form, "execButton").PerformClick(), DialogResult.Yes, DialogResult.Yes);
+
+                // As with a drive root, the source gives no folder name, so dst itself is the target.
+                Assert.True(Ui.WaitFor(() => File.Exists(Path.Combine(dir, "dst", "a.txt"))));
+                Assert.False(File.Exists(Path.Combine(dir, "dst", "old.txt")));
+            }
+        }
+
         [Theory]
         [InlineData("", "", "コピー元フォルダが選択されていません。\nコピー先フォルダが選択されていません。")]
         [InlineData("", "dst", "コピー元フォルダが選択されていません。")]
@@ -155,20 +169,6 @@ namespace FolderRobo.Tests
                 var seen = Ui.Answer(() => Ui.Item(form, "コピー同期を実行するSToolStripMenuItem").PerformClick(), DialogResult.OK);
 
                 Assert.Equal(new[] { "確認: " + message }, seen);
-            }
-        }
-
-        [Fact]
-        public void CopyFromAPathEndingInASeparator()
-        {
-            string dir = Ui.NewDir("src/a.txt", "dst/old.txt");
-            using (Form1 form = Ui.OpenWith(Path.Combine(dir, "src") + @"\", Path.Combine(dir, "dst")))
-            {
-                Ui.Answer(() => Ui.Find<Button>(form, "execButton").PerformClick(), DialogResult.Yes, DialogResult.Yes);
-
-                // As with a drive root, the source gives no folder name, so dst itself is the target.
-                Assert.True(Ui.WaitFor(() => File.Exists(Path.Combine(dir, "dst", "a.txt"))));
-                Assert.False(File.Exists(Path.Combine(dir, "dst", "old.txt")));
             }
         }
 

@@ -29,5 +29,20 @@ namespace FolderRobo.Tests
 
             Assert.Matches(pattern, logFormat.get_LogFileNamePath());
         }
+
+        [Fact]
+        public void DisabledDateAndTimeAreLeftOut()
+        {
+            LogFormat logFormat = new LogFormat();
+            logFormat.set_LogDirPath("/logs");
+            logFormat.set_prefixLogName("nightly");
+            logFormat.disable_dateFormatStr();
+            logFormat.disable_timeFormatStr();
+
+            logFormat.set_LogFileNamePath();
+
+            Assert.Equal(@"""/logs\nightly.log""", logFormat.get_LogFileNamePath());
+            Assert.Equal(@"""/logs\nightly.log""", logFormat.get_robocopyLogPath());
+        }
     }
 }
