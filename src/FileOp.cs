@@ -21,7 +21,9 @@ namespace FolderRobo
         {
             if (Path_Str == "") { MessageBox.Show("パスがありません。", "選択不可", MessageBoxButtons.OK); return false; }
             if (Path_Str.StartsWith(@"\\")) { MessageBox.Show("ネットワーク上のパスは指定できません。", "選択不可", MessageBoxButtons.OK); return false; }
-            // GetAttributes throws if the path does not exist.
+            // GetAttributes throws on a path that does not exist, such as a broken shortcut's
+            // target, so such a path is refused first.
+            if (!(Directory.Exists(Path_Str) || File.Exists(Path_Str))) { MessageBox.Show("パスがありません。", "選択不可", MessageBoxButtons.OK); return false; }
             if ((File.GetAttributes(Path_Str) & FileAttributes.Directory) == FileAttributes.Directory) { return true; }
             MessageBox.Show("フォルダ単位の指定のみで、ファイルは指定できません。", "選択不可", MessageBoxButtons.OK);
             return false;

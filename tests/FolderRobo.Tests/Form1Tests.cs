@@ -102,9 +102,15 @@ namespace FolderRobo.Tests
         [InlineData("", "パスがありません。")]
         [InlineData(@"\\server\share", "ネットワーク上のパスは指定できません。")]
         [InlineData("file", "フォルダ単位の指定のみで、ファイルは指定できません。")]
+        [InlineData("gone.lnk", "パスがありません。")]
         public void ChoiceIsRefused(string path, string message)
         {
             if (path == "file") path = Path.Combine(Ui.NewDir("a.txt"), "a.txt");
+            if (path == "gone.lnk")     // a shortcut to a folder that has since been deleted
+            {
+                path = Path.Combine(Ui.NewDir(), "gone.lnk");
+                File.WriteAllBytes(path, Shortcut.To(Path.Combine(Path.GetDirectoryName(path), "gone")));
+            }
             using (Form1 form = Ui.Open())
             {
                 var seen = Ui.Answer(() => Ui.Drop(Ui.Find<TreeView>(form, "treeView1"), path), DialogResult.OK);
