@@ -89,7 +89,7 @@ namespace FolderRobo
             this.timeFormatStr = val;
         }
 
-        public void disble_prefixLogName()
+        public void disable_prefixLogName()
         {
             this.prefixLogName = "";
         }
@@ -126,7 +126,7 @@ namespace FolderRobo
 
         public void set_LogFileNamePath() // ログを出力するフルパスを作成
         {
-            var dToday = System.DateTime.Now;
+            var dToday = DateTime.Now;
             String dateFormatData;
 
             // The "(なし)" entry turns off the date part; with "_yyyyMMdd" a run on 5 March 2024
@@ -174,20 +174,20 @@ namespace FolderRobo
         // robocopyのフォーマット記法に変換
         public String get_robocopyLogPath()
         {
-            String dataFormat_copy = get_dateFormatStr();
+            String dateFormat_copy = get_dateFormatStr();
             String timeFormat_copy = get_timeFormatStr();
             String dateKey;
             // Substring throws on an empty format string. "(なし)" starts with neither separator, so
             // it adds nothing.
-            if (dataFormat_copy.Substring(0, 1) == "_") { dateKey = "_"; }
-            else if (dataFormat_copy.Substring(0, 1) == "-") { dateKey = "-"; }
+            if (dateFormat_copy.Substring(0, 1) == "_") { dateKey = "_"; }
+            else if (dateFormat_copy.Substring(0, 1) == "-") { dateKey = "-"; }
             else { dateKey = ""; }
 
             if (dateKey != "")
             {
                 // Index 5 is the character after the separator and the year, so "_yyyy-MM-dd"
                 // selects the dashed layout.
-                if (dataFormat_copy.Substring(5, 1) == "-")
+                if (dateFormat_copy.Substring(5, 1) == "-")
                 {
                     dateKey = dateKey + "%date:~0,4%-%date:~5,2%-%date:~8,2%";
                 }
