@@ -292,7 +292,7 @@ namespace FolderRobo
                 //    選択したフォルダをツリービューに表示
                 string Workdir;
 
-                Workdir = ListView_SetPath(dlg_Folder.SelectedPath);
+                Workdir = TreeView_SetPath(dlg_Folder.SelectedPath);
 
                 if (Workdir != "")
                 {
@@ -314,7 +314,7 @@ namespace FolderRobo
         {
             treeView1.Focus();
 
-            string Workdir = ListView_Drop_Common(e.Data);
+            string Workdir = TreeView_Drop_Common(e.Data);
 
             if (Workdir != "")
             {
@@ -331,7 +331,7 @@ namespace FolderRobo
         {
             treeView2.Focus();
 
-            string Workdir = ListView_Drop_Common(e.Data);
+            string Workdir = TreeView_Drop_Common(e.Data);
 
             if (Workdir != "")
             {
@@ -341,16 +341,16 @@ namespace FolderRobo
             }
         }
 
-        private string ListView_Drop_Common(IDataObject IData)
+        private string TreeView_Drop_Common(IDataObject IData)
         {
             string[] list;
             list = (string[])IData.GetData(DataFormats.FileDrop, false);
 
             // Only the first dropped item is used, and any others are ignored.
-            return ListView_SetPath(list[0]);
+            return TreeView_SetPath(list[0]);
         }
 
-        private string ListView_SetPath(string SetPath)
+        private string TreeView_SetPath(string SetPath)
         {
             TreeView tw;
 
@@ -384,7 +384,7 @@ namespace FolderRobo
                 return "";
             }
 
-            string returnStr;	//	関数 ListView_SetPath の返却値を格納
+            string returnStr;	//	関数 TreeView_SetPath の返却値を格納
 
             returnStr = ConvPath;
 
