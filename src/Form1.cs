@@ -290,18 +290,7 @@ namespace FolderRobo
                 //    OK ボタンがクリックされた
 
                 //    選択したフォルダをツリービューに表示
-                string Workdir;
-
-                Workdir = TreeView_SetPath(dlg_Folder.SelectedPath);
-
-                if (Workdir != "")
-                {
-                    return Workdir;
-                }
-                else
-                {
-                    return "";
-                }
+                return TreeView_SetPath(dlg_Folder.SelectedPath);
             }
             else
             {
@@ -549,7 +538,7 @@ namespace FolderRobo
             {
                 Directory.CreateDirectory(logFormat.get_LogDirPath());
             }
-            System.Diagnostics.Process.Start(logFormat.get_LogDirPath());
+            Process.Start(logFormat.get_LogDirPath());
         }
 
         //  タイマーのイベント
@@ -572,10 +561,9 @@ namespace FolderRobo
         {
             long lap_sec;
             // The remaining seconds are the interval in seconds minus the seconds elapsed since
-            // the start time, where one second is 10,000,000 ticks. For example, an interval of
-            // 60000 ms with 15 s elapsed shows 45.
+            // the start time. For example, an interval of 60000 ms with 15 s elapsed shows 45.
             lap_sec = timer1.Interval / 1000
-                                        - (DateTime.Now.Ticks - cmdAutoExec.get_StartTime().Ticks) / 10000000;
+                                        - (DateTime.Now.Ticks - cmdAutoExec.get_StartTime().Ticks) / TimeSpan.TicksPerSecond;
 
             label2.Text = lap_sec.ToString();
         }
